@@ -1,4 +1,4 @@
-using cz.belletix.db;
+using cz.ctgroup.db;
 using System.Data;
 
 namespace CblMockService
