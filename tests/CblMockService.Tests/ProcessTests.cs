@@ -57,6 +57,13 @@ namespace CblMockService.Tests
         }
 
         [Fact]
+        public void WsdlDescribesTheProcessOperation()
+        {
+            string wsdl = new WebClient().DownloadString(new CBLService().Url + "?wsdl");
+            Assert.Contains("soapAction=\"http://www.cbl-provider.example/CBL/CBLService/Process\"", wsdl);
+        }
+
+        [Fact]
         public void ProcessAsyncRaisesProcessCompletedWithTheAnswer()
         {
             CBLService client = new CBLService();
