@@ -353,9 +353,8 @@ namespace CblMockService {
             catch (Exception ex)
             {
                 log.Write(ex.Message + ex.ToString());
+                return new CBLProcessResult { Status = CBLStatusResult.ErrorProcess, Err = new CBLError { ID = 0, Message = ex.Message } };
             }
-
-            return new CBLProcessResult();
         }
         
         /// <remarks/>
