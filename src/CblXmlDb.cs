@@ -1,5 +1,6 @@
 using cz.ctgroup.db;
 using System.Data;
+using System.Security;
 
 namespace CblMockService
 {
@@ -68,7 +69,7 @@ namespace CblMockService
                     DataRow dr = dt.Rows[i];
                     // The CRUResult element appears only for clients; for non-clients slot 6
                     // becomes empty, so the element is absent rather than empty.
-                    response = string.Format(xml, dr["RESPONSE_STATUS"], dr["RESULT"], dr["IBL_RESULT"], dr["CRIBIS_RESULT"], dr["CRPDH_RESULT"], dr["IR_RESULT"], isClient ? string.Format(CRU, dr["CRU_RESULT"]) : "", identNumber, countryCode, isClient);
+                    response = string.Format(xml, dr["RESPONSE_STATUS"], dr["RESULT"], dr["IBL_RESULT"], dr["CRIBIS_RESULT"], dr["CRPDH_RESULT"], dr["IR_RESULT"], isClient ? string.Format(CRU, dr["CRU_RESULT"]) : "", SecurityElement.Escape(identNumber), SecurityElement.Escape(countryCode), isClient);
                 }
                 log.Write("Response: " + response);
             }
@@ -77,7 +78,7 @@ namespace CblMockService
                 for (int i = 0; i < 1; i++)
                 {
                     // Default verdict: status 1 and zero for every result field.
-                    response = string.Format(xml, 1, 0, 0, 0, 0, 0, isClient ? string.Format(CRU, 0) : "", identNumber, countryCode, isClient);
+                    response = string.Format(xml, 1, 0, 0, 0, 0, 0, isClient ? string.Format(CRU, 0) : "", SecurityElement.Escape(identNumber), SecurityElement.Escape(countryCode), isClient);
                 }
                 log.Write("Default Response: " + response);
             }
