@@ -64,22 +64,16 @@ namespace CblMockService
             // With several matching rows only the first is used.
             if (dt.Rows.Count > 0)
             {
-                for (int i = 0; i < 1; i++)
-                {
-                    DataRow dr = dt.Rows[i];
-                    // The CRUResult element appears only for clients; for non-clients slot 6
-                    // becomes empty, so the element is absent rather than empty.
-                    response = string.Format(xml, dr["RESPONSE_STATUS"], dr["RESULT"], dr["IBL_RESULT"], dr["CRIBIS_RESULT"], dr["CRPDH_RESULT"], dr["IR_RESULT"], isClient ? string.Format(CRU, dr["CRU_RESULT"]) : "", SecurityElement.Escape(identNumber), SecurityElement.Escape(countryCode), isClient);
-                }
+                DataRow dr = dt.Rows[0];
+                // The CRUResult element appears only for clients; for non-clients slot 6
+                // becomes empty, so the element is absent rather than empty.
+                response = string.Format(xml, dr["RESPONSE_STATUS"], dr["RESULT"], dr["IBL_RESULT"], dr["CRIBIS_RESULT"], dr["CRPDH_RESULT"], dr["IR_RESULT"], isClient ? string.Format(CRU, dr["CRU_RESULT"]) : "", SecurityElement.Escape(identNumber), SecurityElement.Escape(countryCode), isClient);
                 log.Write("Response: " + response);
             }
             else
             {
-                for (int i = 0; i < 1; i++)
-                {
-                    // Default verdict: status 1 and zero for every result field.
-                    response = string.Format(xml, 1, 0, 0, 0, 0, 0, isClient ? string.Format(CRU, 0) : "", SecurityElement.Escape(identNumber), SecurityElement.Escape(countryCode), isClient);
-                }
+                // Default verdict: status 1 and zero for every result field.
+                response = string.Format(xml, 1, 0, 0, 0, 0, 0, isClient ? string.Format(CRU, 0) : "", SecurityElement.Escape(identNumber), SecurityElement.Escape(countryCode), isClient);
                 log.Write("Default Response: " + response);
             }
 
